@@ -1,0 +1,81 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using BookshelfApplication.Data.Entity;
+using WsLib.Forms;
+
+namespace BookshelfApplication.Data.TreeView
+{
+	/// <summary>
+	/// リストデータのロードと保存を扱うクラスです
+	/// </summary>
+	public class TreeReader1
+	{
+		/// <summary>
+		/// パスから最後のディレクトリ名を返します。
+		/// </summary>
+		/// <param name="path"></param>
+		/// <returns></returns>
+		private static string GetLastDirectoryName(string path)
+		{
+			// When the path has no backslash, LastIndexOf returns -1 and the whole path is
+			// returned.
+			int index = path.LastIndexOf(@"\");
+			return path.Substring(index+1, path.Length-index-1);
+		}
+		/// <summary>
+		/// ディレクトリ内のデータを再帰検索してTreeViewへ配置していく
+		/// </summary>
+		/// <param name="root"></param>
+		/// <param name="path"></param>
+		private static void LoadRecursive(TreeNode root, string path)
+		{
+			// A missing directory leaves the node empty without any error.
+			if(Directory.Exists(path))
+			{
+				string[] dirs = Directory.GetDirectories(path);
+				foreach(string dir in dirs)
+				{
+					// Subfolders are added before files, so folders appear first under each node;
+					// image index 1 is the folder icon.
+					TreeNode node = new TreeNode(TreeReader1.GetLastDirectoryName(dir), 1, 1);
+					root.Nodes.Add(node);
+					LoadRecursive(node, dir);
+				}
+
+				string[] files = Directory.GetFiles(path);
+				foreach(string file in files)
+				{
+					AmazonItem item = new AmazonItem();
+					try
+					{
+						// A file that cannot be read is reported and skipped, and loading
+						// continues with the rest.
+						item.Read(file);
+						TreeNode node = new TreeNode(item.ProductName, 0, 0);
+						// Only the file name is stored, so the node's location in the tree gives
+						// the folder.
+						node.Tag = Path.GetFileName(file);
+						root.Nodes.Add(node);
+					}catch(Exception e)
+					{
+					    ExceptionBox.Show(e);
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// listディレクトリの検索を開始する
+		/// </summary>
+		/// <param name="root"></param>
+		public static void Read(TreeNode root, String path)
+		{
+			// BeginUpdate/EndUpdate stop repainting while the tree is rebuilt; root must already
+			// be attached to a TreeView.
+			root.TreeView.BeginUpdate();
+            root.Nodes.Clear();
+			LoadRecursive(root, path);
+            root.TreeView.EndUpdate();
+		}
+	}
+}
