@@ -1,4 +1,5 @@
 using System.Collections;
+using BookshelfApplication.Data.Entity;
 
 namespace BookshelfApplication.Component
 {

@@ -68,7 +68,7 @@ namespace BookshelfApplication.Component
 			if(File.Exists(ImageDownloader.GetImageRoot(userFolder) + @"\" + imageFileName)
 				&& ImageDownloader.IsInsideImageRoot(ImageDownloader.GetImageRoot(userFolder) + @"\" + imageFileName, userFolder))
 			{
-				return Image.FromFile(ImageDownloader.GetImageRoot(userFolder) + @"\" + imageFileName);
+				return Image.FromFile(Path.GetFullPath(ImageDownloader.GetImageRoot(userFolder) + @"\" + imageFileName));
 			}
 			return ImageDownloader.defaultImage;
 		}
@@ -82,9 +82,9 @@ namespace BookshelfApplication.Component
 		{
 			try
 			{
-				// The root gets exactly one trailing backslash so that a sibling such as images2
+				// The root gets exactly one trailing separator so that a sibling such as images2
 				// does not pass the prefix test.
-				string root = Path.GetFullPath(GetImageRoot(userFolder)).TrimEnd('\\') + @"\";
+				string root = Path.GetFullPath(GetImageRoot(userFolder)).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
 				return Path.GetFullPath(path).StartsWith(root, StringComparison.OrdinalIgnoreCase);
 			}
 			catch

@@ -1,4 +1,3 @@
-using BookshelfApplication.com.amazon.webservices;
 using System;
 using System.Web.Services;
 using System.Web.Services.Protocols;

@@ -10,6 +10,7 @@ using BookshelfApplication.Logic.CsvOutput;
 using BookshelfApplication.Logic.MailOutput;
 using WsLib.Forms;
 using XmlProperty;
+using CurrentItem = BookshelfApplication.Component.CurrentItem;
 
 namespace BookshelfApplication.UI
 {
@@ -365,7 +366,7 @@ namespace BookshelfApplication.UI
                 }
                 else // ターゲットがない場合はお気に入りに追加
                 {
-                    favorites.AddItems(items, targetNode);
+                    favorites.AddItems(items, treeView.Nodes[0]);
                     favorites.WriteTreeViewXml(treeView.Nodes[0]);
                 }
 

@@ -690,6 +690,10 @@ namespace BookshelfApplication.UI
             this.listViewBabyMaternity.TabIndex = 7;
             this.listViewBabyMaternity.UseCompatibleStateImageBehavior = false;
             this.listViewBabyMaternity.View = System.Windows.Forms.View.Details;
+            this.listViewBabyMaternity.SelectedIndexChanged += new System.EventHandler(this.listView_SelectedIndexChanged);
+            this.listViewBabyMaternity.MouseDown += new System.Windows.Forms.MouseEventHandler(this.listView_MouseDown);
+            this.listViewBabyMaternity.MouseMove += new System.Windows.Forms.MouseEventHandler(this.listView_MouseMove);
+            this.listViewBabyMaternity.MouseUp += new System.Windows.Forms.MouseEventHandler(this.listView_MouseUp);
             // 
             // columnHeaderBabyMaternityName
             // 

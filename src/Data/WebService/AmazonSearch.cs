@@ -38,7 +38,7 @@ namespace BookshelfApplication.Data.WebService
 		/// <summary>
 		/// All lookups and searches are signed through this helper with the proxy host.
 		/// </summary>
-		private SignedRequestHelper helper = new SignedRequestHelper(Authentication.AWSAccessKeyId, "www2.proxy-host.example/cgi-bin/amazon-auth-proxy.cgi");
+		private SignedRequestHelper helper = new SignedRequestHelper(Authentication.AWSAccessKeyId, Authentication.EndPoint);
         #endregion
 
 		#region Constructor
@@ -230,7 +230,7 @@ namespace BookshelfApplication.Data.WebService
 	    /// <summary>
 	    /// Returns null when the response carries an Error element.
 	    /// </summary>
-	    public UpdatedPrice GetPrice(string asin)
+	    public Component.UpdatedPrice GetPrice(string asin)
 		{
 			string productName = string.Empty;
 			string url;

@@ -1,3 +1,4 @@
+using System.Configuration;
 using XmlProperty;
 namespace BookshelfApplication.Logic.WebService
 {
@@ -76,6 +77,18 @@ namespace BookshelfApplication.Logic.WebService
             get
             {
                 return awsAccessKeyId;
+            }
+        }
+
+        /// <summary>
+        /// Host and path of the web service, from the "ServiceEndPoint" setting in the program's
+        /// config file; the proxy host when the setting is missing.
+        /// </summary>
+        public static string EndPoint
+        {
+            get
+            {
+                return ConfigurationManager.AppSettings["ServiceEndPoint"] ?? "www2.proxy-host.example/cgi-bin/amazon-auth-proxy.cgi";
             }
         }
     }

@@ -16,7 +16,7 @@ namespace BookshelfApplication.Logic.WebService
         /// Every request is signed through this helper with the access key and the proxy host, so
         /// all cart calls share one endpoint.
         /// </summary>
-        private SignedRequestHelper helper = new SignedRequestHelper(Authentication.AWSAccessKeyId, "www2.proxy-host.example/cgi-bin/amazon-auth-proxy.cgi");
+        private SignedRequestHelper helper = new SignedRequestHelper(Authentication.AWSAccessKeyId, Authentication.EndPoint);
         
         private string cartID = string.Empty;
 		private ArrayList cartItems = new ArrayList();
@@ -287,8 +287,8 @@ namespace BookshelfApplication.Logic.WebService
 				paramsDictionary["Quantity"] = "0";
 				string url = request.Sign(paramsDictionary);
 				XmlDocument xml = this.GetXml(url);
-				// The tag looked up here is "Subtotal", while RegisterCartItem reads "SubTotal".
-				string price = XmlUtil.GetStringByTagName(xml.GetElementsByTagName("Subtotal", Authentication.Namespace).Item(0), "FormattedPrice");
+				// The same "SubTotal" tag that RegisterCartItem reads.
+				string price = XmlUtil.GetStringByTagName(xml.GetElementsByTagName("SubTotal", Authentication.Namespace).Item(0), "FormattedPrice");
 				if(price != null )
 				{
 					totalPrice = price;
