@@ -329,7 +329,7 @@ namespace BookshelfApplication.UI
             }
 
             SetGUIState();
-            treeView.Select();
+            treeView.Focus();
         }
 
         private void treeView_DragDrop(System.Object sender, System.Windows.Forms.DragEventArgs e)

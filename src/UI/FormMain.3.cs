@@ -255,6 +255,10 @@ namespace BookshelfApplication.UI
                 }
                 while (page < searchMaximumPage && page < search.TotalPages);
             }
+            catch (ThreadAbortException)
+            {
+                // The search was stopped.
+            }
             catch (Exception ex)
             {
                 Console.Error.WriteLine(ex.Message);

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Diagnostics;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -206,7 +205,7 @@ namespace BookshelfApplication.UI
 
         private void buttonOrder_Click(object sender, System.EventArgs e)
         {
-            Process.Start(currentItem.Item.DetailPageURL);
+            UrlLauncher.Open(currentItem.Item.DetailPageURL);
         }
 
         #endregion
@@ -470,7 +469,7 @@ namespace BookshelfApplication.UI
         {
             if (localCartOperation.PurchaseURL != string.Empty)
             {
-                Process.Start(localCartOperation.PurchaseURL);
+                UrlLauncher.Open(localCartOperation.PurchaseURL);
             }
         }
 
@@ -499,7 +498,7 @@ namespace BookshelfApplication.UI
 
         private void menuItemOnlineManual_Click(object sender, System.EventArgs e)
         {
-            Process.Start("http://www.software.example/soft/BookshelfApplication.htm");
+            UrlLauncher.Open("http://www.software.example/soft/BookshelfApplication.htm");
         }
 
         private void menuItemAbout_Click(object sender, System.EventArgs e)

@@ -33,9 +33,9 @@ namespace BookshelfApplication.Logic.MailOutput
 
             try
             {
-                // Process.Start hands the mailto URI to the default mail handler. Any exception,
+                // UrlLauncher hands the mailto URI to the default mail handler. Any exception,
                 // whatever its cause, is reported with the too-many-items message.
-                System.Diagnostics.Process.Start(sb.ToString());
+                Component.UrlLauncher.Open(sb.ToString());
             }
             catch
             {
@@ -64,7 +64,7 @@ namespace BookshelfApplication.Logic.MailOutput
 
             try
             {
-                System.Diagnostics.Process.Start(sb.ToString());
+                Component.UrlLauncher.Open(sb.ToString());
             }
             catch
             {

@@ -16,6 +16,11 @@ namespace BookshelfApplication.Logic.WebService
         private static string NAMESPACE = "http://webservices.amazon.com/" + service + "/" + version;
         private static readonly string associateTag = "YOUR_ASSOCIATE_TAG";
         private static readonly string awsAccessKeyId = "";
+        /// <summary>
+        /// Read once: under Mono, System.Web's first use replaces the configuration system, and
+        /// the program's settings can no longer be read after that.
+        /// </summary>
+        private static readonly string endPoint = ConfigurationManager.AppSettings["ServiceEndPoint"] ?? "www2.proxy-host.example/cgi-bin/amazon-auth-proxy.cgi";
 
         public Authentication()
         {
@@ -88,7 +93,7 @@ namespace BookshelfApplication.Logic.WebService
         {
             get
             {
-                return ConfigurationManager.AppSettings["ServiceEndPoint"] ?? "www2.proxy-host.example/cgi-bin/amazon-auth-proxy.cgi";
+                return endPoint;
             }
         }
     }
