@@ -139,7 +139,7 @@ namespace BookshelfApplication.Logic
                 // its contents in the tree.
                 node = (TreeNode)sourceNode.Clone();
                 targetNode.Nodes.Add(node);
-                sourceNode.TreeView.Nodes.Remove(sourceNode);
+                sourceNode.Remove();
             }
             else
             {
@@ -182,7 +182,7 @@ namespace BookshelfApplication.Logic
                     parentTarget.Nodes.Add(node);
                 }
 
-                sourceNode.TreeView.Nodes.Remove(sourceNode);
+                sourceNode.Remove();
             }
 
             targetNode.TreeView.SelectedNode = node;

@@ -92,20 +92,13 @@ namespace BookshelfApplication.UI
 
             property.Save();
             notifyIconMain.Visible = false;
+            formSearch.Dispose();
+            formImportIsbn.Dispose();
         }
 
         private void FormMain_SizeChanged(object sender, System.EventArgs e)
         {
-            // Under Windows WndProc already hides the window on minimize; other systems only
-            // report the new window state.
-            if (WindowState == FormWindowState.Minimized && notifyIconMain.Visible)
-            {
-                this.Hide();
-            }
-            else
-            {
-                AdjustCategoryPanal();
-            }
+            AdjustCategoryPanal();
         }
 
         /// <summary>

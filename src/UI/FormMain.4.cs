@@ -186,7 +186,10 @@ namespace BookshelfApplication.UI
 
         private void menuItemHtmlOutput_Click(object sender, System.EventArgs e)
         {
-            new FormHtmlOutput(new HtmlBuilder(currentItem.Item, property)).ShowDialog(this);
+            using (FormHtmlOutput formHtmlOutput = new FormHtmlOutput(new HtmlBuilder(currentItem.Item, property)))
+            {
+                formHtmlOutput.ShowDialog(this);
+            }
         }
 
         /// <summary>
@@ -194,12 +197,13 @@ namespace BookshelfApplication.UI
         /// </summary>
         private void buttonUsedList_Click(object sender, System.EventArgs e)
         {
-            FormUsedList formUsedList = new FormUsedList(new AmazonSearch().UsedListSearch(currentItem.Item.ASIN));
-
-            if (formUsedList.ShowDialog(this) == DialogResult.OK && formUsedList.SelectedOffer != null)
+            using (FormUsedList formUsedList = new FormUsedList(new AmazonSearch().UsedListSearch(currentItem.Item.ASIN)))
             {
-                localCartOperation.AddByListingID(formUsedList.SelectedOffer.ListingID);
-                ShowLocalCart();
+                if (formUsedList.ShowDialog(this) == DialogResult.OK && formUsedList.SelectedOffer != null)
+                {
+                    localCartOperation.AddByListingID(formUsedList.SelectedOffer.ListingID);
+                    ShowLocalCart();
+                }
             }
         }
 
@@ -321,27 +325,34 @@ namespace BookshelfApplication.UI
         private void menuItemAddFolder_Click(object sender, System.EventArgs e)
         {
             TreeNode folderNode = GetSelectedFolder();
-            FormNewFolder formNewFolder = new FormNewFolder(favorites.GetDirectory(folderNode));
 
-            if (formNewFolder.ShowDialog(this) == DialogResult.OK)
+            using (FormNewFolder formNewFolder = new FormNewFolder(favorites.GetDirectory(folderNode)))
             {
-                TreeNode node = new TreeNode(formNewFolder.NewFolderName, TreeNodeIcon.FOLDER_DEFAULT, TreeNodeIcon.FOLDER_DEFAULT);
+                if (formNewFolder.ShowDialog(this) == DialogResult.OK)
+                {
+                    TreeNode node = new TreeNode(formNewFolder.NewFolderName, TreeNodeIcon.FOLDER_DEFAULT, TreeNodeIcon.FOLDER_DEFAULT);
 
-                folderNode.Nodes.Add(node);
-                favorites.CreateTargetDirectory(node);
-                favorites.WriteTreeViewXml(treeView.Nodes[0]);
-                treeView.SelectedNode = node;
+                    folderNode.Nodes.Add(node);
+                    favorites.CreateTargetDirectory(node);
+                    favorites.WriteTreeViewXml(treeView.Nodes[0]);
+                    treeView.SelectedNode = node;
+                }
             }
         }
 
         private void menuItemRenameFolder_Click(object sender, System.EventArgs e)
         {
             TreeNode node = treeView.SelectedNode;
-            FormNewFolder formNewFolder = new FormNewFolder(favorites.GetDirectory(node.Parent));
-            formNewFolder.Text = "フォルダ名の変更";
 
-            if (formNewFolder.ShowDialog(this) == DialogResult.OK)
+            using (FormNewFolder formNewFolder = new FormNewFolder(favorites.GetDirectory(node.Parent)))
             {
+                formNewFolder.Text = "フォルダ名の変更";
+
+                if (formNewFolder.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+
                 try
                 {
                     if (Directory.Exists(favorites.GetDirectory(node)))
@@ -485,7 +496,11 @@ namespace BookshelfApplication.UI
         {
             string favoritesDirectory = userFolder.GetFavoritesDirectory();
 
-            new FormOptions(property).ShowDialog(this);
+            using (FormOptions formOptions = new FormOptions(property))
+            {
+                formOptions.ShowDialog(this);
+            }
+
             ApplyOptions();
             property.Save();
 
