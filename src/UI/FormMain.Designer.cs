@@ -2537,7 +2537,7 @@ namespace BookshelfApplication.UI
             this.labelTotalPrice.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelTotalPrice.Location = new System.Drawing.Point(135, 30);
             this.labelTotalPrice.Name = "labelTotalPrice";
-            this.labelTotalPrice.Size = new System.Drawing.Size(81, 13);
+            this.labelTotalPrice.Size = new System.Drawing.Size(81, 16);
             this.labelTotalPrice.TabIndex = 6;
             this.labelTotalPrice.Text = "\\0";
             this.labelTotalPrice.TextAlign = System.Drawing.ContentAlignment.TopRight;
