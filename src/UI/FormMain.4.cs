@@ -221,11 +221,7 @@ namespace BookshelfApplication.UI
         /// </summary>
         private void buttonAddItemToFavroties_Click(object sender, System.EventArgs e)
         {
-            TreeNode targetNode = treeView.SelectedNode ?? treeView.Nodes[0];
-
-            favorites.AddItems(new AmazonItem[] { currentItem.Item }, targetNode);
-            favorites.WriteTreeViewXml(treeView.Nodes[0]);
-            targetNode.Expand();
+            MoveNodeFromList(new AmazonItem[] { currentItem.Item }, treeView.SelectedNode ?? treeView.Nodes[0]);
         }
 
         /// <summary>
@@ -403,9 +399,7 @@ namespace BookshelfApplication.UI
                 }
             }
 
-            favorites.AddItems((AmazonItem[])items.ToArray(typeof(AmazonItem)), folderNode);
-            favorites.WriteTreeViewXml(treeView.Nodes[0]);
-            folderNode.Expand();
+            MoveNodeFromList((AmazonItem[])items.ToArray(typeof(AmazonItem)), folderNode);
 
             if (notFound.Length > 0)
             {
