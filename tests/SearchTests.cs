@@ -1,3 +1,5 @@
+using System;
+using System.Net;
 using System.Windows.Forms;
 using BookshelfApplication.Data.Entity;
 using BookshelfApplication.Data.WebService;
@@ -138,13 +140,29 @@ namespace BookshelfApplication.Tests
             Button button = Helpers.Get<Button>(form, "buttonSearch");
             Helpers.Get<ComboBox>(form, "comboBoxSearchKeyword").Text = "java";
 
+            // Two unread replies take both connections to the shop, so the threads stop while
+            // they wait inside their request.
+            WebResponse[] held = { WebRequest.Create("http://127.0.0.1:18931/onca/xml").GetResponse(),
+                WebRequest.Create("http://127.0.0.1:18931/onca/xml").GetResponse() };
             button.PerformClick();
             Assert.Equal("中止", button.Text);
+            for (DateTime until = DateTime.Now.AddSeconds(0.5); DateTime.Now < until; )
+            {
+                Application.DoEvents();
+            }
             button.PerformClick();
+            foreach (WebResponse response in held)
+            {
+                response.Close();
+            }
             Helpers.WaitForSearch(form);
 
             Assert.Equal("検索", button.Text);
             Assert.False(Helpers.Get<Component.SearchState>(form, "searchState").IsSearching());
+
+            Helpers.Search(form, 0, "Blue");
+            Assert.Equal(2, Helpers.Get<ListView>(form, "listViewMusic").Items.Count);
+            Assert.Equal("2件", Helpers.Get<Label>(form, "labelMusicCount").Text);
             form.Close();
         }
     }

@@ -31,6 +31,11 @@ namespace BookshelfApplication.UI
         /// Read from the options on the UI thread when a search starts, for the search threads.
         /// </summary>
         private int searchMaximumPage;
+        /// <summary>
+        /// Set by 中止: each search thread ends before its next page. A thread is not aborted, as one
+        /// aborted inside its request leaves the reply unread and the connection to the shop taken.
+        /// </summary>
+        private volatile bool searchStopped;
 
         public FormMain()
         {
@@ -158,6 +163,7 @@ namespace BookshelfApplication.UI
             }
 
             searchMaximumPage = MaximumPage.ConvertFromComboBoxIndex(property.GetInt("Options", "SearchConstraintIndex", 5));
+            searchStopped = false;
 
             if (comboBoxSearchType.SelectedIndex == 2)
             {
@@ -203,16 +209,7 @@ namespace BookshelfApplication.UI
 
         private void StopSearchThreads()
         {
-            Thread[] threads = { threadAsinSearch, threadBooks, threadEnglishBooks, threadDVDs, threadSoftware, threadGames,
-                threadElectronics, threadMusic, threadHealthPersonalCare, threadKitchen, threadBabyMaternity, threadToys };
-
-            foreach (Thread thread in threads)
-            {
-                if (thread != null && thread.IsAlive)
-                {
-                    thread.Abort();
-                }
-            }
+            searchStopped = true;
         }
 
         /// <summary>
@@ -244,13 +241,15 @@ namespace BookshelfApplication.UI
                 do
                 {
                     page++;
-                    ListViewItemsAddRange(listView, SearchPage(search, searchType, keyword, category, page));
+                    AmazonItem[] items = SearchPage(search, searchType, keyword, category, page);
+
+                    if (searchStopped)
+                    {
+                        break;
+                    }
+                    ListViewItemsAddRange(listView, items);
                 }
                 while (page < searchMaximumPage && page < search.TotalPages);
-            }
-            catch (ThreadAbortException)
-            {
-                // The search was stopped.
             }
             catch (Exception ex)
             {
