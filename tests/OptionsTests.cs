@@ -90,6 +90,8 @@ namespace BookshelfApplication.Tests
             Directory.CreateDirectory(folder);
             FormMain form = Helpers.StartForm();
             Helpers.Favorites(form).AddItems(new[] { Helpers.Lookup(Helpers.NovelAsin) }, Helpers.Root(form));
+            Helpers.Get<TreeView>(form, "treeView").SelectedNode = Helpers.Root(form).Nodes[0];
+            Application.DoEvents();
 
             ChangeOptions(form, dialog =>
             {
@@ -97,6 +99,8 @@ namespace BookshelfApplication.Tests
                 Helpers.Find<TextBox>(dialog, "textBoxFavoritePath").Text = folder;
             });
             Assert.Empty(Helpers.Root(form).Nodes);
+            Assert.Equal("", Helpers.Get<TextBox>(form, "textBoxTitle").Text);
+            Assert.False(Helpers.Get<TextBox>(form, "textBoxMemo").Enabled);
             Helpers.Favorites(form).AddItems(new[] { Helpers.Lookup(Helpers.JavaBookAsin) }, Helpers.Root(form));
             form.Close();
 

@@ -184,6 +184,8 @@ namespace BookshelfApplication.UI
                             // The tree is rebuilt from the copied XML and the root is expanded.
                             favorites.TreeViewLoad(treeView.Nodes[0]);
                             treeView.Nodes[0].Expand();
+                            InitializeItemDisplay();
+                            SetGUIState();
                         }
                     }
                     catch (Exception ex)

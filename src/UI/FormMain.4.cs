@@ -502,6 +502,8 @@ namespace BookshelfApplication.UI
             {
                 favorites.TreeViewLoad(treeView.Nodes[0]);
                 treeView.Nodes[0].Expand();
+                InitializeItemDisplay();
+                SetGUIState();
             }
         }
 
