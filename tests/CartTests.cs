@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Net;
 using System.Windows.Forms;
 using BookshelfApplication.Data.Entity;
 using BookshelfApplication.Logic;
@@ -39,6 +40,25 @@ namespace BookshelfApplication.Tests
 
             List<string> messages = Helpers.Answer(DialogResult.OK);
             cart.Add(Helpers.NovelAsin);
+            Assert.StartsWith("アイテムの取得に失敗しました。", messages[0]);
+            Assert.Equal(2, cart.GetCartItems().Length);
+            Assert.Equal("￥ 4,840", cart.TotalPrice);
+
+            // Two unread replies take both connections to the shop, so the next add times out.
+            WebResponse[] held = { WebRequest.Create("http://127.0.0.1:18931/onca/xml").GetResponse(),
+                WebRequest.Create("http://127.0.0.1:18931/onca/xml").GetResponse() };
+            messages = Helpers.Answer(DialogResult.OK);
+            try
+            {
+                cart.Add(Helpers.MouseAsin);
+            }
+            finally
+            {
+                foreach (WebResponse response in held)
+                {
+                    response.Close();
+                }
+            }
             Assert.StartsWith("アイテムの取得に失敗しました。", messages[0]);
             Assert.Equal(2, cart.GetCartItems().Length);
             Assert.Equal("￥ 4,840", cart.TotalPrice);

@@ -402,10 +402,10 @@ namespace ShopService
                 }
                 else if (operation == "CartModify")
                 {
-                    CartLine line = cart.Lines.FirstOrDefault(l => l.CartItemId == (query["CartItemId"] ?? query["Item.1.CartItemId"]));
+                    CartLine line = cart.Lines.FirstOrDefault(l => l.CartItemId == (query["Item.1.CartItemId"]));
                     int quantity;
 
-                    if (line == null || !int.TryParse(query["Quantity"] ?? query["Item.1.Quantity"], out quantity) || quantity < 0)
+                    if (line == null || !int.TryParse(query["Item.1.Quantity"], out quantity) || quantity < 0)
                     {
                         throw new ShopError("AWS.InvalidParameterValue", "The CartItemId or the Quantity is not valid for this cart.");
                     }

@@ -283,8 +283,8 @@ namespace BookshelfApplication.Logic.WebService
 				paramsDictionary["AssociateTag"] = Authentication.AssociateTag;
 				paramsDictionary["HMAC"] = HMAC;
 				paramsDictionary["CartId"] = cartID;
-				paramsDictionary["CartItemId"] = cartItemId;
-				paramsDictionary["Quantity"] = "0";
+				paramsDictionary["Item.1.CartItemId"] = cartItemId;
+				paramsDictionary["Item.1.Quantity"] = "0";
 				string url = request.Sign(paramsDictionary);
 				XmlDocument xml = this.GetXml(url);
 				// The same "SubTotal" tag that RegisterCartItem reads.
@@ -310,8 +310,7 @@ namespace BookshelfApplication.Logic.WebService
 
 		#region UTILITY
 		/// <summary>
-		/// Any network or parse failure yields an empty document, so callers see no Error node and
-		/// proceed.
+		/// Any network or parse failure yields an empty document, which IsError counts as an error.
 		/// </summary>
 		private XmlDocument GetXml(String url)
 		{
@@ -327,16 +326,17 @@ namespace BookshelfApplication.Logic.WebService
 				myWebRequest.Timeout = 10000;
 
 				//	load response from ECS to response stream	
-				System.IO.StreamReader myStreamReader = new System.IO.StreamReader(myWebRequest.GetResponse().GetResponseStream());
+				using(System.IO.StreamReader myStreamReader = new System.IO.StreamReader(myWebRequest.GetResponse().GetResponseStream()))
+				{
+					//	get response from from response stream to string 	
+					String strResponse = myStreamReader.ReadToEnd();
+					
+					//	close response string
+					myStreamReader.Close();
 
-				//	get response from from response stream to string 	
-				String strResponse = myStreamReader.ReadToEnd();
-				
-				//	close response string
-				myStreamReader.Close();
-
-				//	parse response to xml format
-				response.LoadXml(strResponse);
+					//	parse response to xml format
+					response.LoadXml(strResponse);
+				}
 			}
 			catch(Exception e) 
 			{
@@ -346,12 +346,13 @@ namespace BookshelfApplication.Logic.WebService
 		}
 	
 		/// <summary>
-		/// Only Error elements in the service namespace count; an empty document is never an error.
+		/// Error elements in the service namespace count, and so does the empty document of a
+		/// failed request.
 		/// </summary>
 		private bool IsError(XmlDocument xml)
 		{
 			XmlNodeList errorList = xml.GetElementsByTagName("Error", Authentication.Namespace);
-			if(errorList != null && errorList.Count>0)
+			if(xml.DocumentElement == null || (errorList != null && errorList.Count>0))
 			{
 				return true;
 			}
