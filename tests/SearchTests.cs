@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.Net;
+using System.Threading;
 using System.Windows.Forms;
 using BookshelfApplication.Data.Entity;
 using BookshelfApplication.Data.WebService;
@@ -26,6 +28,18 @@ namespace BookshelfApplication.Tests
             Assert.Equal("Javaエンジニア養成読本", first[0].ProductName);
             Assert.Equal("￥ 2,640", first[0].OurPrice);
             Assert.Single(search.KeywordSearch("java", Category.Books, 2, null));
+
+            // The shop refuses a request whose timestamp is not a Gregorian UTC time.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("th-TH");
+            try
+            {
+                Assert.Equal(10, search.KeywordSearch("java", Category.Books, 1, null).Length);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]

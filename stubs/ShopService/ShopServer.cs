@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -98,6 +99,16 @@ namespace ShopService
 
             try
             {
+                DateTime timestamp;
+
+                // Like the service, a request whose Timestamp is not a UTC time within 15 minutes
+                // of the server's is refused.
+                if (!DateTime.TryParseExact(query["Timestamp"], "yyyy-MM-dd'T'HH:mm:ss'Z'", CultureInfo.InvariantCulture,
+                    DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal, out timestamp) || Math.Abs((DateTime.UtcNow - timestamp).TotalMinutes) > 15)
+                {
+                    throw new ShopError("RequestExpired", "Request has expired. Timestamp date is " + query["Timestamp"] + ".");
+                }
+
                 lock (carts)
                 {
                     if (operation == "ItemSearch")

@@ -100,8 +100,9 @@ namespace BookshelfApplication.Logic.WebService
         //Returns the current time in the selected format UTC, YYYY-MM-DDThh:mm:ssZ 
         private string GetTimestamp()
         {
-            // Always UTC, with a literal 'T' and 'Z'.
-            return DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ");
+            // Always UTC, with a literal 'T' and 'Z', in the Gregorian calendar with colons whatever
+            // the current culture.
+            return DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture);
         }
 
         //This method creates dictionaries for the & and = in the query string, parsing the keys and values correctly 
