@@ -138,7 +138,7 @@ namespace BookshelfApplication.Tests
         }
 
         [Fact]
-        public void MovingAnItemOntoTheSameItemInAnotherFolderChangesNothing()
+        public void MovingOntoTheSameItemOrFolderInAnotherFolderChangesNothing()
         {
             Helpers.Reset();
             FormMain form = Helpers.StartForm();
@@ -153,6 +153,16 @@ namespace BookshelfApplication.Tests
 
             Assert.Equal(new[] { "移動先には同じアイテムが存在します。" }, messages);
             Assert.Single(first.Nodes);
+            Assert.True(File.Exists(FavoritesRoot + "/一/" + Helpers.NovelAsin + ".xml"));
+
+            Select(form, second);
+            Helpers.Favorites(form).AddItems(new[] { Helpers.Lookup(Helpers.JavaBookAsin) }, AddFolder(form, "一"));
+            messages = Helpers.Answer(DialogResult.OK);
+            Helpers.Favorites(form).MoveItem(first, second);
+
+            Assert.Equal(new[] { "移動先には同じフォルダが存在します。" }, messages);
+            Assert.Equal(first, Helpers.Root(form).Nodes[0]);
+            Assert.True(File.Exists(FavoritesRoot + "/二/一/" + Helpers.JavaBookAsin + ".xml"));
             Assert.True(File.Exists(FavoritesRoot + "/一/" + Helpers.NovelAsin + ".xml"));
             form.Close();
         }

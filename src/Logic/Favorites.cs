@@ -102,8 +102,8 @@ namespace BookshelfApplication.Logic
 
         /// <summary>
         /// Moves a node and its directory or file, then selects the copy that now sits in the tree.
-        /// A folder node is added under targetNode. An item goes into the target folder, or just
-        /// after the target item.
+        /// A folder node is added to the target folder, or to the target item's folder. An item goes
+        /// into the target folder, or just after the target item.
         /// </summary>
         public void MoveItem(TreeNode sourceNode, TreeNode targetNode)
         {
@@ -121,15 +121,18 @@ namespace BookshelfApplication.Logic
 
             if (TreeViewUtility.IsFolderNode(sourceNode))
             {
-                // A folder already directly under the target only changes position in the tree;
-                // nothing moves on disk.
-                if (sourceNode.Parent != targetNode)
+                // A folder already directly under the target folder only changes position in the
+                // tree; nothing moves on disk.
+                if (sourceNode.Parent != parentTarget)
                 {
-                    // A same-named directory at the destination is deleted with all its contents
-                    // first. Directory.Move throws when the destination already exists.
+                    // A same-named directory at the destination cancels the whole move, as an
+                    // existing item does below. Neither the tree nor the files change.
                     if (Directory.Exists(GetDirectory(parentTarget) + "\\" + sourceNode.Text))
                     {
-                        Directory.Delete(GetDirectory(parentTarget) + "\\" + sourceNode.Text, true);
+                        MessageBox.Show("移動先には同じフォルダが存在します。");
+                        sourceNode.TreeView.SelectedNode = sourceNode;
+
+                        return;
                     }
 
                     Directory.Move(GetDirectory(sourceNode), GetDirectory(parentTarget) + "\\" + sourceNode.Text);
@@ -138,7 +141,7 @@ namespace BookshelfApplication.Logic
                 // Clone copies the node together with its child nodes, so the moved folder keeps
                 // its contents in the tree.
                 node = (TreeNode)sourceNode.Clone();
-                targetNode.Nodes.Add(node);
+                parentTarget.Nodes.Add(node);
                 sourceNode.Remove();
             }
             else
