@@ -224,7 +224,9 @@ namespace BookshelfApplication.Tests
             FormMain form = Helpers.StartForm();
             TreeNode folder = AddFolder(form, "技術書");
             Helpers.Favorites(form).AddItems(new[] { Helpers.Lookup(Helpers.JavaBookAsin) }, folder);
-            Helpers.Favorites(form).AddItems(new[] { Helpers.Lookup(Helpers.NovelAsin) }, Helpers.Root(form));
+            AmazonItem novel = Helpers.Lookup(Helpers.NovelAsin);
+            novel.Memo = "帯に\"傑作\"とある";
+            Helpers.Favorites(form).AddItems(new[] { novel }, Helpers.Root(form));
             string csv = Path.Combine(Helpers.UserDirectory, "favorites.csv");
 
             new CsvBuilder().WriteCsv(csv, Helpers.Favorites(form).GetItemList(Helpers.Root(form)));
@@ -233,7 +235,25 @@ namespace BookshelfApplication.Tests
             Assert.Equal(3, rows.Length);
             Assert.StartsWith("\"ASIN\",\"ISBN\",\"タイトル\"", rows[0]);
             Assert.StartsWith("\"" + Helpers.JavaBookAsin + "\",\"" + Helpers.JavaBookEan + "\",\"Java言語プログラミング入門\",\"山田 太郎\"", rows[1]);
+            Assert.Contains(",\"文芸書院\",\"帯に\"\"傑作\"\"とある\",\"0\",", rows[2]);
             Assert.Equal(Helpers.JavaBookAsin + "\n" + Helpers.NovelAsin + "\n", new ListMaker().MakeIsbnList(Helpers.Root(form)));
+            form.Close();
+        }
+
+        [Fact]
+        public void MailsCarryANameWithAnAmpersandAndAHashWhole()
+        {
+            Helpers.Reset();
+            FormMain form = Helpers.StartForm();
+            // Q&Aで学ぶC#入門
+            Helpers.Favorites(form).AddItems(new[] { Helpers.Lookup("4798155551") }, Helpers.Root(form));
+            Select(form, Helpers.Root(form));
+
+            Helpers.Click(form, "ToolStripMenuItemRecommendMail");
+            Helpers.Click(form, "ToolStripMenuItemMobileEmail");
+
+            Assert.NotNull(Helpers.Opened("&body=Q%26Aで学ぶC%23入門%0D%0Ahttp://www.amazon.co.jp/exec/obidos/ASIN/4798155551/"));
+            Assert.NotNull(Helpers.Opened("&body=Q%26Aで学ぶC%23入門%0D%0Ahttp://www.amazon.co.jp/gp/aw/rd.html?"));
             form.Close();
         }
 

@@ -76,7 +76,7 @@ namespace BookshelfApplication.Tests
             ChangeOptions(form, dialog => Helpers.Find<TextBox>(dialog, "textBoxAssociateId").Text = "shelf-22");
             Helpers.Click(form, "ToolStripMenuItemRecommendMail");
 
-            string mail = Helpers.Opened("mailto:");
+            string mail = Helpers.Opened("body=夏の終わりの図書館");
             Assert.StartsWith("mailto:?subject=おすすめ&body=夏の終わりの図書館%0D%0A", mail);
             Assert.Contains("/ASIN/" + Helpers.NovelAsin + "/shelf-22/ref=nosim", mail);
             form.Close();

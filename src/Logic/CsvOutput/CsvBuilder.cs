@@ -15,12 +15,12 @@ namespace BookshelfApplication.Logic.CsvOutput
             // Column order must match GetTitleRaw.
             return "\"" + item.ASIN + "\",\"" +
                 item.ISBN + "\",\"" +
-                item.ProductName + "\",\"" +
-                item.AuthorsText + "\",\"" +
+                item.ProductName.Replace("\"", "\"\"") + "\",\"" +
+                item.AuthorsText.Replace("\"", "\"\"") + "\",\"" +
                 item.ListPrice + "\",\"" +
                 item.ReleaseDate + "\",\"" +
-                item.Manufacturer + "\",\"" +
-                item.Memo + "\",\"" +
+                item.Manufacturer.Replace("\"", "\"\"") + "\",\"" +
+                item.Memo.Replace("\"", "\"\"") + "\",\"" +
                 item.PersonalRank + "\",\"" +
                 item.SalesRank + "\",\"" +
                 item.UsedPrice + "\"";

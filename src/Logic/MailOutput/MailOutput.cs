@@ -28,7 +28,8 @@ namespace BookshelfApplication.Logic.MailOutput
             sb.Append("?subject=おすすめ");
 
             sb.Append("&body=");
-            // The body goes into the URI as is; only the line breaks are percent-encoded.
+            // The body goes into the URI as is; only the line breaks and, in the product names, the
+            // characters that would end the body ('%', '&', '#', '?') are percent-encoded.
             sb.Append(GetMailBody(treeNode, userFolder, property));
 
             try
@@ -133,7 +134,7 @@ namespace BookshelfApplication.Logic.MailOutput
             // Items without a file are left out.
             foreach (AmazonItem item in favorites.GetItemList(treeNode))
             {
-                sb.Append(item.ProductName);
+                sb.Append(item.ProductName.Replace("%", "%25").Replace("&", "%26").Replace("#", "%23").Replace("?", "%3F"));
                 // Encodes to "%0D%0A".
                 sb.Append(Uri.EscapeUriString("\r\n"));
                 sb.Append(GetBookText(item, userFolder, property));
@@ -158,7 +159,7 @@ namespace BookshelfApplication.Logic.MailOutput
 
             foreach (AmazonItem item in favorites.GetItemList(treeNode))
             {
-                sb.Append(item.ProductName);
+                sb.Append(item.ProductName.Replace("%", "%25").Replace("&", "%26").Replace("#", "%23").Replace("?", "%3F"));
                 sb.Append(Uri.EscapeUriString("\r\n"));
                 sb.Append(GetBookTextForMobile(item, userFolder, property));
                 sb.Append(Uri.EscapeUriString("\r\n\r\n"));
