@@ -57,6 +57,11 @@ namespace BookshelfApplication.Tests
             Assert.Equal(140, Helpers.Get<PictureBox>(form, "pictureBox").Image.Height);
             Assert.True(Helpers.Get<Button>(form, "buttonAddItemToFavroties").Enabled);
             Assert.False(Helpers.Get<TextBox>(form, "textBoxMemo").Enabled);
+
+            Helpers.Search(form, 0, "ベビーカー");
+            Helpers.Get<ListView>(form, "listViewBabyMaternity").Items[0].Selected = true;
+            Application.DoEvents();
+            Assert.Equal("折りたたみベビーカー", Helpers.Get<TextBox>(form, "textBoxTitle").Text);
             form.Close();
         }
 
@@ -86,6 +91,10 @@ namespace BookshelfApplication.Tests
             Assert.Equal("会社", saved.StoredLocation);
             Assert.Equal(2, saved.PurchaseStatus);
             Assert.Equal(new DateTime(2024, 5, 1).ToShortDateString(), saved.FinishDate);
+
+            Helpers.Answer(DialogResult.Cancel, calendar => ((MonthCalendar)calendar.Controls[0]).SetDate(new DateTime(2025, 1, 2)));
+            Helpers.Click(form, "buttonFinishDate");
+            Assert.Equal(new DateTime(2024, 5, 1).ToShortDateString(), ReadFavorite(form, node).FinishDate);
             form.Close();
         }
 

@@ -3,8 +3,8 @@ using System.Windows.Forms;
 
 namespace BookshelfApplication.UI {
     /// <summary>
-    /// A month calendar that closes once a date is picked. It opens where its Top and Left are
-    /// set.
+    /// A month calendar that closes with OK once a date is picked. It opens where its Top and Left
+    /// are set.
     /// </summary>
     public class FormCalendar : Form {
         private MonthCalendar monthCalendar;
@@ -20,7 +20,7 @@ namespace BookshelfApplication.UI {
             this.monthCalendar.MaxSelectionCount = 1;
             this.monthCalendar.Name = "monthCalendar";
             this.monthCalendar.TabIndex = 0;
-            this.monthCalendar.DateSelected += new DateRangeEventHandler(delegate { this.Close(); });
+            this.monthCalendar.DateSelected += new DateRangeEventHandler(delegate { this.DialogResult = DialogResult.OK; });
             base.ClientSize = this.monthCalendar.Size;
             base.Controls.Add(this.monthCalendar);
             base.FormBorderStyle = FormBorderStyle.FixedToolWindow;

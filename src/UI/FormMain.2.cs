@@ -576,10 +576,14 @@ namespace BookshelfApplication.UI
             calendar.Top = pos.Y;
             // The calendar opens just right of the button.
             calendar.Left = pos.X + buttonFinishDate.Size.Width;
-            calendar.ShowDialog();
             // Setting the text raises textBoxFinishDate_TextChanged, which saves the date. The
-            // format follows the current culture's short date.
-            textBoxFinishDate.Text = calendar.SelectedDate.ToShortDateString();
+            // format follows the current culture's short date. A calendar closed without a pick
+            // changes nothing.
+            if (calendar.ShowDialog() == DialogResult.OK)
+            {
+                textBoxFinishDate.Text = calendar.SelectedDate.ToShortDateString();
+            }
+            calendar.Dispose();
         }
 
         private void textBoxFinishDate_TextChanged(object sender, System.EventArgs e)
