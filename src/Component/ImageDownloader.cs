@@ -35,8 +35,10 @@ namespace BookshelfApplication.Component
 					{
 						return;
 					}
-					WebClient webClient = new WebClient();
-					webClient.DownloadFile(URI, imagePath);
+					using(WebClient webClient = new WebClient())
+					{
+						webClient.DownloadFile(URI, imagePath);
+					}
 				}
 				catch
 				{

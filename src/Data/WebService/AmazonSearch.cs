@@ -331,16 +331,17 @@ namespace BookshelfApplication.Data.WebService
 				myWebRequest.Timeout = 10000;
 
 				//	load response from ECS to response stream	
-				System.IO.StreamReader myStreamReader = new System.IO.StreamReader(myWebRequest.GetResponse().GetResponseStream());
+				using(System.IO.StreamReader myStreamReader = new System.IO.StreamReader(myWebRequest.GetResponse().GetResponseStream()))
+				{
+					//	get response from from response stream to string 	
+					String strResponse = myStreamReader.ReadToEnd();
+					
+					//	close response string
+					myStreamReader.Close();
 
-				//	get response from from response stream to string 	
-				String strResponse = myStreamReader.ReadToEnd();
-				
-				//	close response string
-				myStreamReader.Close();
-
-				//	parse response to xml format
-				response.LoadXml(strResponse);
+					//	parse response to xml format
+					response.LoadXml(strResponse);
+				}
 			}
 			catch(Exception e) 
 			{

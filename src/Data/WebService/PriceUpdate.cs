@@ -34,6 +34,11 @@ namespace BookshelfApplication.Data.WebService
             string oldPrice = string.Empty;
             string listPrice = string.Empty;
             com.amazon.webservices.ItemLookupResponse response = client.ItemLookup(lookup);
+            client.Close();
+
+            // An ASIN the service does not find gives no item, and so the empty prices.
+            if (response.Items[0].Item == null || response.Items[0].Item.Length == 0)
+                return new BookshelfApplication.Component.UpdatedPrice(listPrice, newPrice, oldPrice);
 
             // Only one ASIN is requested, so only the first item of the first result set is read.
             if (response.Items[0].Item[0].ItemAttributes.ListPrice != null)
