@@ -413,7 +413,7 @@ namespace ShopService
                 }
                 else if (operation == "CartModify")
                 {
-                    CartLine line = cart.Lines.FirstOrDefault(l => l.CartItemId == (query["Item.1.CartItemId"]));
+                    CartLine line = cart.Lines.FirstOrDefault(l => l.CartItemId == query["Item.1.CartItemId"]);
                     int quantity;
 
                     if (line == null || !int.TryParse(query["Item.1.Quantity"], out quantity) || quantity < 0)

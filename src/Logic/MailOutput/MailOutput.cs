@@ -118,6 +118,15 @@ namespace BookshelfApplication.Logic.MailOutput
         }
 
         /// <summary>
+        /// Percent-encodes the characters of a product name that would end the mail body or break
+        /// its escapes.
+        /// </summary>
+        private static string EscapeProductName(string productName)
+        {
+            return productName.Replace("%", "%25").Replace("&", "%26").Replace("#", "%23").Replace("?", "%3F");
+        }
+
+        /// <summary>
         /// メールの本文を作成します
         /// </summary>
         /// <param name="treeNode">表示させるフォルダーです</param>
@@ -134,7 +143,7 @@ namespace BookshelfApplication.Logic.MailOutput
             // Items without a file are left out.
             foreach (AmazonItem item in favorites.GetItemList(treeNode))
             {
-                sb.Append(item.ProductName.Replace("%", "%25").Replace("&", "%26").Replace("#", "%23").Replace("?", "%3F"));
+                sb.Append(EscapeProductName(item.ProductName));
                 // Encodes to "%0D%0A".
                 sb.Append(Uri.EscapeUriString("\r\n"));
                 sb.Append(GetBookText(item, userFolder, property));
@@ -159,7 +168,7 @@ namespace BookshelfApplication.Logic.MailOutput
 
             foreach (AmazonItem item in favorites.GetItemList(treeNode))
             {
-                sb.Append(item.ProductName.Replace("%", "%25").Replace("&", "%26").Replace("#", "%23").Replace("?", "%3F"));
+                sb.Append(EscapeProductName(item.ProductName));
                 sb.Append(Uri.EscapeUriString("\r\n"));
                 sb.Append(GetBookTextForMobile(item, userFolder, property));
                 sb.Append(Uri.EscapeUriString("\r\n\r\n"));
