@@ -44,9 +44,8 @@ namespace BookshelfApplication.Tests
             Assert.Equal(2, cart.GetCartItems().Length);
             Assert.Equal("￥ 4,840", cart.TotalPrice);
 
-            // Two unread replies take both connections to the shop, so the next add times out.
-            WebResponse[] held = { WebRequest.Create("http://127.0.0.1:18931/onca/xml").GetResponse(),
-                WebRequest.Create("http://127.0.0.1:18931/onca/xml").GetResponse() };
+            // With both connections to the shop taken, the next add times out.
+            WebResponse[] held = Helpers.HoldShopConnections();
             messages = Helpers.Answer(DialogResult.OK);
             try
             {

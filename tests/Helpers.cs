@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Net;
 using System.Reflection;
 using System.Windows.Forms;
 using BookshelfApplication.Data.Entity;
@@ -44,6 +45,16 @@ namespace BookshelfApplication.Tests
             }
 
             File.Delete(PropertyFile);
+        }
+
+        /// <summary>
+        /// Takes both connections to the shop with two unread replies, so the program's next
+        /// request waits inside it until they are closed, or times out.
+        /// </summary>
+        public static WebResponse[] HoldShopConnections()
+        {
+            return new[] { WebRequest.Create("http://127.0.0.1:18931/onca/xml").GetResponse(),
+                WebRequest.Create("http://127.0.0.1:18931/onca/xml").GetResponse() };
         }
 
         public static XmlProperty.XmlProperty NewProperty()

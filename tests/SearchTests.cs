@@ -154,10 +154,9 @@ namespace BookshelfApplication.Tests
             Button button = Helpers.Get<Button>(form, "buttonSearch");
             Helpers.Get<ComboBox>(form, "comboBoxSearchKeyword").Text = "java";
 
-            // Two unread replies take both connections to the shop, so the threads stop while
-            // they wait inside their request.
-            WebResponse[] held = { WebRequest.Create("http://127.0.0.1:18931/onca/xml").GetResponse(),
-                WebRequest.Create("http://127.0.0.1:18931/onca/xml").GetResponse() };
+            // With both connections to the shop taken, the threads stop while they wait inside
+            // their request.
+            WebResponse[] held = Helpers.HoldShopConnections();
             button.PerformClick();
             Assert.Equal("中止", button.Text);
             for (DateTime until = DateTime.Now.AddSeconds(0.5); DateTime.Now < until; )
