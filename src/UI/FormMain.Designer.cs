@@ -562,7 +562,7 @@ namespace BookshelfApplication.UI
             this.ToolStripMenuItemBlack.Name = "ToolStripMenuItemBlack";
             this.ToolStripMenuItemBlack.Size = new System.Drawing.Size(100, 22);
             this.ToolStripMenuItemBlack.Text = "黒";
-            this.ToolStripMenuItemBlack.Click += new System.EventHandler(this.ToolStripMenuItemBook_Click);
+            this.ToolStripMenuItemBlack.Click += new System.EventHandler(this.ToolStripMenuItemBlack_Click);
             // 
             // ToolStripMenuItemChangeNodeIcon
             // 

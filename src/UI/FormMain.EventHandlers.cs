@@ -80,7 +80,7 @@ namespace BookshelfApplication.UI
             treeView.SelectedNode.SelectedImageIndex = 7;
         }
 
-        private void ToolStripMenuItemBook_Click(System.Object sender, System.EventArgs e)
+        private void ToolStripMenuItemBlack_Click(System.Object sender, System.EventArgs e)
         {
             treeView.SelectedNode.ImageIndex = 6;
             treeView.SelectedNode.SelectedImageIndex = 6;
