@@ -57,7 +57,7 @@ namespace BookshelfApplication.Logic
                 //は重複を判断、ディレクトリになし
                 if (!File.Exists(GetDirectory(parentNode) + "\\" + item.ASIN + ".xml"))
                 {
-                    TreeNode node = new TreeNode(item.ProductName, 0, 0);
+                    TreeNode node = new TreeNode(item.ProductName, TreeNodeIcon.NODE_DEFAULT, TreeNodeIcon.NODE_DEFAULT);
 
                     // The tag holds the file name, not the item. GetItemFileFullPath joins it to
                     // the folder's directory, and WriteTreeXmlRecursive stores it as the element
@@ -83,7 +83,7 @@ namespace BookshelfApplication.Logic
                     
                     if (IsItemInFolder(parentNode, item))
                     {
-                        TreeNode node = new TreeNode(item.ProductName, 0, 0);
+                        TreeNode node = new TreeNode(item.ProductName, TreeNodeIcon.NODE_DEFAULT, TreeNodeIcon.NODE_DEFAULT);
 
                         node.Tag = item.ASIN + ".xml";
 

@@ -62,28 +62,27 @@ namespace BookshelfApplication.UI
 
         private void ToolStripMenuItemBlackItemIcon_Click(System.Object sender, System.EventArgs e)
         {
-            // The numbers are positions in the tree's image list. Both indices are set so the icon
-            // stays the same while selected.
-            treeView.SelectedNode.ImageIndex = 10;
-            treeView.SelectedNode.SelectedImageIndex = 10;
+            // Both indices are set so the icon stays the same while selected.
+            treeView.SelectedNode.ImageIndex = TreeNodeIcon.NODE_BLACK;
+            treeView.SelectedNode.SelectedImageIndex = TreeNodeIcon.NODE_BLACK;
         }
 
         private void ToolStripMenuItemBlue_Click(System.Object sender, System.EventArgs e)
         {
-            treeView.SelectedNode.ImageIndex = 2;
-            treeView.SelectedNode.SelectedImageIndex = 2;
+            treeView.SelectedNode.ImageIndex = TreeNodeIcon.FOLDER_BLUE;
+            treeView.SelectedNode.SelectedImageIndex = TreeNodeIcon.FOLDER_BLUE;
         }
 
         private void ToolStripMenuItemBlueItemIcon_Click(System.Object sender, System.EventArgs e)
         {
-            treeView.SelectedNode.ImageIndex = 7;
-            treeView.SelectedNode.SelectedImageIndex = 7;
+            treeView.SelectedNode.ImageIndex = TreeNodeIcon.NODE_BLUE;
+            treeView.SelectedNode.SelectedImageIndex = TreeNodeIcon.NODE_BLUE;
         }
 
         private void ToolStripMenuItemBlack_Click(System.Object sender, System.EventArgs e)
         {
-            treeView.SelectedNode.ImageIndex = 6;
-            treeView.SelectedNode.SelectedImageIndex = 6;
+            treeView.SelectedNode.ImageIndex = TreeNodeIcon.FOLDER_BLACK;
+            treeView.SelectedNode.SelectedImageIndex = TreeNodeIcon.FOLDER_BLACK;
         }
 
         private void ToolStripMenuItemClearSearchKeywordHistory_Click(System.Object sender, System.EventArgs e)
@@ -198,26 +197,26 @@ namespace BookshelfApplication.UI
 
         private void ToolStripMenuItemGreen_Click(System.Object sender, System.EventArgs e)
         {
-            treeView.SelectedNode.ImageIndex = 4;
-            treeView.SelectedNode.SelectedImageIndex = 4;
+            treeView.SelectedNode.ImageIndex = TreeNodeIcon.FOLDER_GREEN;
+            treeView.SelectedNode.SelectedImageIndex = TreeNodeIcon.FOLDER_GREEN;
         }
 
         private void ToolStripMenuItemGreenItemIcon_Click(System.Object sender, System.EventArgs e)
         {
-            treeView.SelectedNode.ImageIndex = 9;
-            treeView.SelectedNode.SelectedImageIndex = 9;
+            treeView.SelectedNode.ImageIndex = TreeNodeIcon.NODE_GREEN;
+            treeView.SelectedNode.SelectedImageIndex = TreeNodeIcon.NODE_GREEN;
         }
 
         private void ToolStripMenuItemIconDefault_Click(System.Object sender, System.EventArgs e)
         {
-            treeView.SelectedNode.ImageIndex = 1;
-            treeView.SelectedNode.SelectedImageIndex = 1;
+            treeView.SelectedNode.ImageIndex = TreeNodeIcon.FOLDER_DEFAULT;
+            treeView.SelectedNode.SelectedImageIndex = TreeNodeIcon.FOLDER_DEFAULT;
         }
 
         private void ToolStripMenuItemItemDefaultItemIcon_Click(System.Object sender, System.EventArgs e)
         {
-            treeView.SelectedNode.ImageIndex = 0;
-            treeView.SelectedNode.SelectedImageIndex = 0;
+            treeView.SelectedNode.ImageIndex = TreeNodeIcon.NODE_DEFAULT;
+            treeView.SelectedNode.SelectedImageIndex = TreeNodeIcon.NODE_DEFAULT;
         }
 
         private void ToolStripMenuItemMobileEmail_Click(System.Object sender, System.EventArgs e)
@@ -247,14 +246,14 @@ namespace BookshelfApplication.UI
 
         private void ToolStripMenuItemRed_Click(System.Object sender, System.EventArgs e)
         {
-            treeView.SelectedNode.ImageIndex = 3;
-            treeView.SelectedNode.SelectedImageIndex = 3;
+            treeView.SelectedNode.ImageIndex = TreeNodeIcon.FOLDER_RED;
+            treeView.SelectedNode.SelectedImageIndex = TreeNodeIcon.FOLDER_RED;
         }
 
         private void ToolStripMenuItemRedItemIcon_Click(System.Object sender, System.EventArgs e)
         {
-            treeView.SelectedNode.ImageIndex = 8;
-            treeView.SelectedNode.SelectedImageIndex = 8;
+            treeView.SelectedNode.ImageIndex = TreeNodeIcon.NODE_RED;
+            treeView.SelectedNode.SelectedImageIndex = TreeNodeIcon.NODE_RED;
         }
 
         private void ToolStripMenuItemSearch_Click(System.Object sender, System.EventArgs e)
@@ -271,8 +270,8 @@ namespace BookshelfApplication.UI
 
         private void ToolStripMenuItemWhite_Click(System.Object sender, System.EventArgs e)
         {
-            treeView.SelectedNode.ImageIndex = 5;
-            treeView.SelectedNode.SelectedImageIndex = 5;
+            treeView.SelectedNode.ImageIndex = TreeNodeIcon.FOLDER_WHITE;
+            treeView.SelectedNode.SelectedImageIndex = TreeNodeIcon.FOLDER_WHITE;
         }
 
         /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using BookshelfApplication.Data.Entity;
+using BookshelfApplication.Logic;
 using WsLib.Forms;
 
 namespace BookshelfApplication.Data.TreeView
@@ -36,9 +37,8 @@ namespace BookshelfApplication.Data.TreeView
 				string[] dirs = Directory.GetDirectories(path);
 				foreach(string dir in dirs)
 				{
-					// Subfolders are added before files, so folders appear first under each node;
-					// image index 1 is the folder icon.
-					TreeNode node = new TreeNode(TreeReader1.GetLastDirectoryName(dir), 1, 1);
+					// Subfolders are added before files, so folders appear first under each node.
+					TreeNode node = new TreeNode(TreeReader1.GetLastDirectoryName(dir), TreeNodeIcon.FOLDER_DEFAULT, TreeNodeIcon.FOLDER_DEFAULT);
 					root.Nodes.Add(node);
 					LoadRecursive(node, dir);
 				}
@@ -52,7 +52,7 @@ namespace BookshelfApplication.Data.TreeView
 						// A file that cannot be read is reported and skipped, and loading
 						// continues with the rest.
 						item.Read(file);
-						TreeNode node = new TreeNode(item.ProductName, 0, 0);
+						TreeNode node = new TreeNode(item.ProductName, TreeNodeIcon.NODE_DEFAULT, TreeNodeIcon.NODE_DEFAULT);
 						// Only the file name is stored, so the node's location in the tree gives
 						// the folder.
 						node.Tag = Path.GetFileName(file);

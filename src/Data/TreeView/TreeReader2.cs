@@ -54,13 +54,13 @@ namespace BookshelfApplication.Data.TreeView
 								}
 								else
 								{
-								    int icon = 1;
+								    int icon = TreeNodeIcon.FOLDER_DEFAULT;
 									try
 									{
 										if(reader.GetAttribute("icon") != null)
 										{
 											// A non-numeric icon attribute is ignored and the
-											// default folder icon 1 is kept.
+											// default folder icon is kept.
 											icon = Convert.ToInt32(reader.GetAttribute("icon"));
 										}
 									}	catch{}
@@ -80,7 +80,7 @@ namespace BookshelfApplication.Data.TreeView
 						{
 							try
 							{
-								int icon = 0;
+								int icon = TreeNodeIcon.NODE_DEFAULT;
 								try
 								{
 									if(reader.GetAttribute("icon") != null)
