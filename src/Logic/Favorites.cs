@@ -197,9 +197,9 @@ namespace BookshelfApplication.Logic
         /// </summary>
         public bool IsItemInFolder(TreeNode targetParent, AmazonItem targetItem)
         {
-            foreach (object node in targetParent.Nodes)
+            foreach (TreeNode node in targetParent.Nodes)
             {
-                AmazonItem item = ((TreeNode)node).Tag as AmazonItem;
+                AmazonItem item = node.Tag as AmazonItem;
 
                 if (item != null && targetItem != null &&  item.ASIN == targetItem.ASIN)
                 {

@@ -348,7 +348,7 @@ namespace BookshelfApplication.UI
                 if (TreeViewUtility.IsTreeNodeMovable(sourceNode, targetNode))
                 {
                     // お気に入りなら移動
-                    if ((object)sourceNode.TreeView == (object)treeView)
+                    if (sourceNode.TreeView == treeView)
                     {
                         MoveNode(sourceNode, targetNode);
                         isSelectedItemDragTarget = false;

@@ -28,7 +28,7 @@ namespace BookshelfApplication.Data.Entity
             {
                 reviews.Clear();
                 // A null value throws here.
-                reviews.AddRange( (ICollection)value );
+                reviews.AddRange( value );
             }
         }
 

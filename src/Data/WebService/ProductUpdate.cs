@@ -45,7 +45,7 @@ namespace BookshelfApplication.Data.WebService
 				// untouched.
 				if(itemUpdated.ASIN != string.Empty)
 				{
-					itemUpdated.Memo = cache as string;
+					itemUpdated.Memo = cache;
 					// The directory must exist before writing, since the item may be new on disk.
 					favorites.CreateTargetDirectory(node);
 					itemUpdated.Write(path);
