@@ -19,7 +19,6 @@ namespace BookshelfApplication.Logic
     {
         public LocalCartOperation Read(string filePath)
         {
-            ArrayList cartItemList = new ArrayList();
             LocalCartOperation cart = new LocalCartOperation();
 
             LocalCartItem cartItem = null;

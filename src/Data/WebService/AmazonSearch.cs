@@ -56,8 +56,6 @@ namespace BookshelfApplication.Data.WebService
 		/// <returns></returns>
 		public AmazonItem AsinSearch(string asin, UserFolder userFolder)
 		{
-			AmazonItem ami = new NullAmazonItem();
-			SignedRequestHelper request = this.helper;
 			IDictionary<String, String> paramsDictionary = new Dictionary<String, String>();
 			paramsDictionary["Service"] = Authentication.Service;
 			paramsDictionary["Version"] = Authentication.Version;
@@ -68,7 +66,7 @@ namespace BookshelfApplication.Data.WebService
 			paramsDictionary["AssociateTag"] = Authentication.AssociateTag;
 			paramsDictionary["MerchantId"] = "All";
 
-			string url = request.Sign(paramsDictionary);
+			string url = helper.Sign(paramsDictionary);
 			XmlDocument xml = this.GetXml(url);
 			
             //エラーチェック
@@ -88,7 +86,6 @@ namespace BookshelfApplication.Data.WebService
 		private AmazonItem IsbnSearch(string isbn, UserFolder userFolder) 
 		{
 			AmazonItem ami = new NullAmazonItem();
-			SignedRequestHelper request = this.helper;
 			IDictionary<String, String> paramsDictionary = new Dictionary<String, String>();
 			paramsDictionary["Service"] = Authentication.Service;
 			paramsDictionary["Version"] = Authentication.Version;
@@ -102,7 +99,7 @@ namespace BookshelfApplication.Data.WebService
 			// The Sort value set for searches is sent with this lookup as well.
 			paramsDictionary["Sort"] = sort;
 
-			string url = request.Sign(paramsDictionary);
+			string url = helper.Sign(paramsDictionary);
 			XmlDocument xml = GetXml(url);
 			
             //エラーチェック
@@ -179,7 +176,6 @@ namespace BookshelfApplication.Data.WebService
         public AmazonOffer[] UsedListSearch(string asin)
         {
             ArrayList amazonOffers = new ArrayList();
-            SignedRequestHelper request = this.helper;
             IDictionary<String, String> paramsDictionary = new Dictionary<String, String>();
             paramsDictionary["Service"] = Authentication.Service;
             paramsDictionary["Version"] = Authentication.Version;
@@ -191,7 +187,7 @@ namespace BookshelfApplication.Data.WebService
             paramsDictionary["Condition"] = "All";
             paramsDictionary["TagPage"] = "1";
 
-            string url = request.Sign(paramsDictionary);
+            string url = helper.Sign(paramsDictionary);
             XmlDocument xml = this.GetXml(url);
             //1ページ目を取得
             amazonOffers.AddRange(AmazonOfferFactory.CreateFromXml(xml));
@@ -220,7 +216,7 @@ namespace BookshelfApplication.Data.WebService
                 // The same dictionary is reused, so only the page number changes between requests.
                 paramsDictionary["TagPage"] = Convert.ToString(i);
 
-                url = request.Sign(paramsDictionary);
+                url = helper.Sign(paramsDictionary);
                 xml = GetXml(url);
                 amazonOffers.AddRange(AmazonOfferFactory.CreateFromXml(xml));
             }
@@ -232,23 +228,16 @@ namespace BookshelfApplication.Data.WebService
 	    /// </summary>
 	    public Component.UpdatedPrice GetPrice(string asin)
 		{
-			string productName = string.Empty;
-			string url;
-		    string price = string.Empty;
-			url = string.Empty;
-
-			SignedRequestHelper request = this.helper;
 			IDictionary<String, String> paramsDictionary = new Dictionary<String, String>();
 			paramsDictionary["Service"] = Authentication.Service;
 			paramsDictionary["Version"] = Authentication.Version;
 			paramsDictionary["Operation"] = "ItemLookup";
 			paramsDictionary["ItemId"] = asin;
-			paramsDictionary["Version"] = Authentication.Version;
 			paramsDictionary["ResponseGroup"] = conditionPriceUpdate;
 			paramsDictionary["AssociateTag"] = Authentication.AssociateTag;
 			paramsDictionary["MerchantId"] = "All";
 
-			url = request.Sign(paramsDictionary);
+			string url = helper.Sign(paramsDictionary);
 			XmlDocument xml = GetXml(url);
 			if(IsError(xml))
 			{
@@ -281,7 +270,6 @@ namespace BookshelfApplication.Data.WebService
 		/// </summary>
 		private AmazonItem[] Search(string searchKey, string keyword, string category, UserFolder userFolder, string page)
 		{
-			SignedRequestHelper request = this.helper;
 			IDictionary<String, String> paramsDictionary = new Dictionary<String, String>();
 			paramsDictionary["Service"] = Authentication.Service;
 			paramsDictionary["Version"] = Authentication.Version;
@@ -294,7 +282,7 @@ namespace BookshelfApplication.Data.WebService
 			paramsDictionary["Sort"] = sort;
 			paramsDictionary[searchKey] = keyword;
 
-			string url = request.Sign(paramsDictionary);
+			string url = helper.Sign(paramsDictionary);
 			XmlDocument xml = this.GetXml(url);
 			//エラーの場合は空を返す
 			if(IsError(xml))

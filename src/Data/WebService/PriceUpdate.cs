@@ -42,7 +42,7 @@ namespace BookshelfApplication.Data.WebService
 
             // Only one ASIN is requested, so only the first item of the first result set is read.
             if (response.Items[0].Item[0].ItemAttributes.ListPrice != null)
-                listPrice = response.Items[0].Item[0].ItemAttributes.ListPrice.FormattedPrice; ;
+                listPrice = response.Items[0].Item[0].ItemAttributes.ListPrice.FormattedPrice;
             if (response.Items[0].Item[0].OfferSummary.LowestNewPrice != null)
                 newPrice = response.Items[0].Item[0].OfferSummary.LowestNewPrice.FormattedPrice;
             if (response.Items[0].Item[0].OfferSummary.LowestUsedPrice != null)

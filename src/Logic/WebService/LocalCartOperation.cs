@@ -115,7 +115,6 @@ namespace BookshelfApplication.Logic.WebService
 		/// </summary>
 		public void ClearRemote()
 		{
-			SignedRequestHelper request = this.helper;
 			IDictionary<String, String> paramsDictionary = new Dictionary<String, String>();
 			paramsDictionary["Service"] = Authentication.Service;
 			paramsDictionary["Version"] = Authentication.Version;
@@ -123,7 +122,7 @@ namespace BookshelfApplication.Logic.WebService
 			paramsDictionary["AssociateTag"] = Authentication.AssociateTag;
 			paramsDictionary["HMAC"] = HMAC;
 			paramsDictionary["CartId"] = cartID;
-			string url = request.Sign(paramsDictionary);
+			string url = helper.Sign(paramsDictionary);
             GetXml(url);
 			ClearLocal();
 		}
@@ -172,7 +171,6 @@ namespace BookshelfApplication.Logic.WebService
 		/// </summary>
 		private void internalAdd(string operation, string id)
 		{
-			SignedRequestHelper request = this.helper;
 			IDictionary<String, String> paramsDictionary = new Dictionary<String, String>();
 			paramsDictionary["Service"] = Authentication.Service;
 			paramsDictionary["Version"] = Authentication.Version;
@@ -190,14 +188,13 @@ namespace BookshelfApplication.Logic.WebService
 				paramsDictionary["Item.1.ASIN"] = id;
 			}
 			
-			string url = request.Sign(paramsDictionary);
+			string url = helper.Sign(paramsDictionary);
 			XmlDocument xml = GetXml(url);
 
 			RegisterCartItem(xml);
 		}
 		private void internalCreate(string operation, string id)
 		{
-			SignedRequestHelper request = this.helper;
 			IDictionary<String, String> paramsDictionary = new Dictionary<String, String>();
 			paramsDictionary["Service"] = Authentication.Service;
 			paramsDictionary["Version"] = Authentication.Version;
@@ -212,7 +209,7 @@ namespace BookshelfApplication.Logic.WebService
 			{
 				paramsDictionary["Item.1.ASIN"] = id;
 			}
-			string url = request.Sign(paramsDictionary);
+			string url = helper.Sign(paramsDictionary);
 			XmlDocument xml = GetXml(url);
 			RegisterCartItem(xml);
 		}
@@ -275,7 +272,6 @@ namespace BookshelfApplication.Logic.WebService
 		{
 			if(!IsEmpty())
 			{
-				SignedRequestHelper request = this.helper;
 				IDictionary<String, String> paramsDictionary = new Dictionary<String, String>();
 				paramsDictionary["Service"] = Authentication.Service;
 				paramsDictionary["Version"] = Authentication.Version;
@@ -285,7 +281,7 @@ namespace BookshelfApplication.Logic.WebService
 				paramsDictionary["CartId"] = cartID;
 				paramsDictionary["Item.1.CartItemId"] = cartItemId;
 				paramsDictionary["Item.1.Quantity"] = "0";
-				string url = request.Sign(paramsDictionary);
+				string url = helper.Sign(paramsDictionary);
 				XmlDocument xml = this.GetXml(url);
 				// The same "SubTotal" tag that RegisterCartItem reads.
 				string price = XmlUtil.GetStringByTagName(xml.GetElementsByTagName("SubTotal", Authentication.Namespace).Item(0), "FormattedPrice");
