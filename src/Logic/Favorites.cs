@@ -361,23 +361,23 @@ namespace BookshelfApplication.Logic
 
         /// <summary>
         /// Order of preference: favorites.xml in the user folder, then the older file beside the
-        /// executable, then TreeReader1 reading the favorites root directory.
+        /// executable, then DirectoryTreeReader reading the favorites root directory.
         /// </summary>
         public void TreeViewLoad(TreeNode root)
         {
             if (File.Exists(GetFavoriteXmlFilePath()))
             {
-                BookshelfApplication.Data.TreeView.TreeReader2.Read(root, GetFavoriteXmlFilePath(), userFolder);
+                BookshelfApplication.Data.TreeView.XmlTreeReader.Read(root, GetFavoriteXmlFilePath(), userFolder);
             }
             else
             {
                 if (File.Exists(FavoriteXmlFilePathOld))
                 {
-                    BookshelfApplication.Data.TreeView.TreeReader2.Read(root, FavoriteXmlFilePathOld, userFolder);
+                    BookshelfApplication.Data.TreeView.XmlTreeReader.Read(root, FavoriteXmlFilePathOld, userFolder);
                 }
                 else
                 {
-                    BookshelfApplication.Data.TreeView.TreeReader1.Read(root, GetFavoritesRoot());
+                    BookshelfApplication.Data.TreeView.DirectoryTreeReader.Read(root, GetFavoritesRoot());
                 }
             }
         }

@@ -10,7 +10,7 @@ namespace BookshelfApplication.Data.TreeView
 	/// <summary>
 	/// Favoritesフォルダのロードを扱うクラスです
 	/// </summary>
-	public class TreeReader2
+	public class XmlTreeReader
 	{
 
 		public static void Read(TreeNode root, string path, UserFolder userFolder)

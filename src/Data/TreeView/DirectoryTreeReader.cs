@@ -10,7 +10,7 @@ namespace BookshelfApplication.Data.TreeView
 	/// <summary>
 	/// リストデータのロードと保存を扱うクラスです
 	/// </summary>
-	public class TreeReader1
+	public class DirectoryTreeReader
 	{
 		/// <summary>
 		/// パスから最後のディレクトリ名を返します。
@@ -38,7 +38,7 @@ namespace BookshelfApplication.Data.TreeView
 				foreach(string dir in dirs)
 				{
 					// Subfolders are added before files, so folders appear first under each node.
-					TreeNode node = new TreeNode(TreeReader1.GetLastDirectoryName(dir), TreeNodeIcon.FOLDER_DEFAULT, TreeNodeIcon.FOLDER_DEFAULT);
+					TreeNode node = new TreeNode(DirectoryTreeReader.GetLastDirectoryName(dir), TreeNodeIcon.FOLDER_DEFAULT, TreeNodeIcon.FOLDER_DEFAULT);
 					root.Nodes.Add(node);
 					LoadRecursive(node, dir);
 				}
