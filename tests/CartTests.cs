@@ -140,7 +140,7 @@ namespace BookshelfApplication.Tests
             Assert.NotNull(Helpers.Opened("/gp/cart/aws-merge.html?cart-id="));
 
             list.Items[0].Selected = true;
-            Helpers.Click(form, "ToolStripMenuItemDeleteLocalCardItem");
+            Helpers.Click(form, "ToolStripMenuItemDeleteLocalCartItem");
             Assert.Empty(list.Items);
             Assert.Equal("￥0", Helpers.Get<Label>(form, "labelTotalPrice").Text);
             Assert.DoesNotContain("<CartItem>", File.ReadAllText(Helpers.UserDirectory + "/LocalCart/LocalCart.xml"));

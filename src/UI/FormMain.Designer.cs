@@ -20,7 +20,7 @@ namespace BookshelfApplication.UI
             this.contextMenuStripLocalCart = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.amazonToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem14 = new System.Windows.Forms.ToolStripSeparator();
-            this.ToolStripMenuItemDeleteLocalCardItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolStripMenuItemDeleteLocalCartItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemDeleteAll = new System.Windows.Forms.ToolStripMenuItem();
             this.contextMenuStripTree = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ToolStripMenuItemLocalCartAdd1 = new System.Windows.Forms.ToolStripMenuItem();
@@ -352,7 +352,7 @@ namespace BookshelfApplication.UI
             this.contextMenuStripLocalCart.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.amazonToolStripMenuItem,
             this.toolStripMenuItem14,
-            this.ToolStripMenuItemDeleteLocalCardItem,
+            this.ToolStripMenuItemDeleteLocalCartItem,
             this.ToolStripMenuItemDeleteAll});
             this.contextMenuStripLocalCart.Name = "contextMenuStripLocalCart";
             this.contextMenuStripLocalCart.Size = new System.Drawing.Size(160, 76);
@@ -369,12 +369,12 @@ namespace BookshelfApplication.UI
             this.toolStripMenuItem14.Name = "toolStripMenuItem14";
             this.toolStripMenuItem14.Size = new System.Drawing.Size(156, 6);
             // 
-            // ToolStripMenuItemDeleteLocalCardItem
+            // ToolStripMenuItemDeleteLocalCartItem
             // 
-            this.ToolStripMenuItemDeleteLocalCardItem.Name = "ToolStripMenuItemDeleteLocalCardItem";
-            this.ToolStripMenuItemDeleteLocalCardItem.Size = new System.Drawing.Size(159, 22);
-            this.ToolStripMenuItemDeleteLocalCardItem.Text = "削除";
-            this.ToolStripMenuItemDeleteLocalCardItem.Click += new System.EventHandler(this.ToolStripMenuItemDeleteLocalCardItem_Click);
+            this.ToolStripMenuItemDeleteLocalCartItem.Name = "ToolStripMenuItemDeleteLocalCartItem";
+            this.ToolStripMenuItemDeleteLocalCartItem.Size = new System.Drawing.Size(159, 22);
+            this.ToolStripMenuItemDeleteLocalCartItem.Text = "削除";
+            this.ToolStripMenuItemDeleteLocalCartItem.Click += new System.EventHandler(this.ToolStripMenuItemDeleteLocalCartItem_Click);
             // 
             // ToolStripMenuItemDeleteAll
             // 

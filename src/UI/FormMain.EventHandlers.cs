@@ -110,7 +110,7 @@ namespace BookshelfApplication.UI
             DeleteItem();
         }
 
-        private void ToolStripMenuItemDeleteLocalCardItem_Click(System.Object sender, System.EventArgs e)
+        private void ToolStripMenuItemDeleteLocalCartItem_Click(System.Object sender, System.EventArgs e)
         {
             DeleteLocalCartSelectedItems();
         }

@@ -251,7 +251,7 @@ namespace BookshelfApplication.UI
 		private ToolStripMenuItem ToolStripMenuItemCopyUrl;
 		private ToolStripMenuItem ToolStripMenuItemDelete;
 		private ToolStripMenuItem ToolStripMenuItemDeleteAll;
-		private ToolStripMenuItem ToolStripMenuItemDeleteLocalCardItem;
+		private ToolStripMenuItem ToolStripMenuItemDeleteLocalCartItem;
 		private ToolStripMenuItem ToolStripMenuItemDeleteNode;
 		private ToolStripMenuItem ToolStripMenuItemDeleteNode1;
 		private ToolStripMenuItem toolStripMenuItemeRecommendMail2;

@@ -10,9 +10,9 @@ namespace BookshelfApplication.Logic.CsvOutput
     /// </summary>
     public class CsvBuilder
     {
-        private string GetItemRaw(AmazonItem item)
+        private string GetItemRow(AmazonItem item)
         {
-            // Column order must match GetTitleRaw.
+            // Column order must match GetTitleRow.
             return "\"" + item.ASIN + "\",\"" +
                 item.ISBN + "\",\"" +
                 item.ProductName.Replace("\"", "\"\"") + "\",\"" +
@@ -26,7 +26,7 @@ namespace BookshelfApplication.Logic.CsvOutput
                 item.UsedPrice + "\"";
         }
 
-        private string GetTitleRaw()
+        private string GetTitleRow()
         {
             return "\"ASIN\",\"ISBN\",\"タイトル\",\"著者\",\"価格\",\"発売日\",\"発売元\",\"個人用メモ\",\"個人評価\",\"セールスランク\",\"中古価格\"";
         }
@@ -41,12 +41,12 @@ namespace BookshelfApplication.Logic.CsvOutput
                 // replaced by the encoding's fallback character.
                 sw = new StreamWriter(csvFilePath, false, Encoding.GetEncoding("shift-jis"));
 
-                sw.Write(GetTitleRaw());
+                sw.Write(GetTitleRow());
                 sw.Write("\r\n");
 
                 foreach (AmazonItem item in items)
                 {
-                    sw.Write(GetItemRaw(item));
+                    sw.Write(GetItemRow(item));
                     sw.Write("\r\n");
                 }
 

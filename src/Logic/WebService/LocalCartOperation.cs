@@ -166,10 +166,10 @@ namespace BookshelfApplication.Logic.WebService
 
 		#region PRIVATE
 		/// <summary>
-		/// Quantity is fixed at 1; an operation name other than the two handled sends no item
+		/// Quantity is fixed at 1; an id type other than the two handled sends no item
 		/// identifier.
 		/// </summary>
-		private void internalAdd(string operation, string id)
+		private void internalAdd(string idType, string id)
 		{
 			IDictionary<String, String> paramsDictionary = new Dictionary<String, String>();
 			paramsDictionary["Service"] = Authentication.Service;
@@ -179,11 +179,11 @@ namespace BookshelfApplication.Logic.WebService
 			paramsDictionary["HMAC"] = hmac;
 			paramsDictionary["CartId"] = cartID;
 			paramsDictionary["Item.1.Quantity"] = "1";
-			if(operation == "OfferListingId")
+			if(idType == "OfferListingId")
 			{
 				paramsDictionary["Item.1.OfferListingId"] = id;
 			}
-			else if(operation == "ASIN")
+			else if(idType == "ASIN")
 			{
 				paramsDictionary["Item.1.ASIN"] = id;
 			}
@@ -193,7 +193,7 @@ namespace BookshelfApplication.Logic.WebService
 
 			RegisterCartItem(xml);
 		}
-		private void internalCreate(string operation, string id)
+		private void internalCreate(string idType, string id)
 		{
 			IDictionary<String, String> paramsDictionary = new Dictionary<String, String>();
 			paramsDictionary["Service"] = Authentication.Service;
@@ -201,11 +201,11 @@ namespace BookshelfApplication.Logic.WebService
 			paramsDictionary["Operation"] = "CartCreate";
 			paramsDictionary["AssociateTag"] = Authentication.AssociateTag;
 			paramsDictionary["Item.1.Quantity"] = "1";
-			if(operation == "OfferListingId")
+			if(idType == "OfferListingId")
 			{
 				paramsDictionary["Item.1.OfferListingId"] = id;
 			}
-			else if(operation == "ASIN")
+			else if(idType == "ASIN")
 			{
 				paramsDictionary["Item.1.ASIN"] = id;
 			}
@@ -247,7 +247,7 @@ namespace BookshelfApplication.Logic.WebService
 			// Missing Cart or SubTotal nodes leave the total as whatever the XmlUtil lookup
 			// returns for an absent node.
 			totalPrice = XmlUtil.GetStringByTagName(XmlUtil.GetNodeByTagName(xml.GetElementsByTagName("Cart", Authentication.Namespace).Item(0), "SubTotal"), "FormattedPrice");
-			ArrayList li = new ArrayList();
+			ArrayList newCartItems = new ArrayList();
 			XmlNodeList cartItemNodes = xml.GetElementsByTagName("CartItem", Authentication.Namespace);
 			if(cartItemNodes != null)
 			{
@@ -257,12 +257,12 @@ namespace BookshelfApplication.Logic.WebService
 					item.CartItemId = XmlUtil.GetStringByTagName(cartItemNodes.Item(i), "CartItemId");
 					item.Price = XmlUtil.GetStringByTagName(XmlUtil.GetNodeByTagName(cartItemNodes.Item(i), "Price"), "FormattedPrice");
 					item.Title = XmlUtil.GetStringByTagName(cartItemNodes.Item(i), "Title");
-					li.Add(item);
+					newCartItems.Add(item);
 				}
 			}
 			// Replacing rather than merging keeps the local list in step with the server's cart
 			// contents.
-			cartItems = li;
+			cartItems = newCartItems;
 		}
 
 		/// <summary>
