@@ -31,6 +31,23 @@ namespace BookshelfApplication.Tests
         }
 
         [Fact]
+        public void StartWithoutFavoritesXmlNamesTheFoldersOnDiskAndShowsTheirItems()
+        {
+            Helpers.Reset();
+            Directory.CreateDirectory(Helpers.UserDirectory + "/favorites/Books");
+            Helpers.Lookup(Helpers.NovelAsin).Write(Helpers.UserDirectory + "/favorites/Books/" + Helpers.NovelAsin + ".xml");
+
+            FormMain form = Helpers.StartForm();
+            TreeNode folder = Helpers.Root(form).Nodes[0];
+            Assert.Equal("Books", folder.Text);
+
+            Helpers.Get<TreeView>(form, "treeView").SelectedNode = folder.Nodes[0];
+            Application.DoEvents();
+            Assert.Equal("夏の終わりの図書館", Helpers.Get<TextBox>(form, "textBoxTitle").Text);
+            form.Close();
+        }
+
+        [Fact]
         public void ASecondStartKeepsWhatTheFirstSaved()
         {
             Helpers.Reset();

@@ -19,9 +19,9 @@ namespace BookshelfApplication.Data.TreeView
 		/// <returns></returns>
 		private static string GetLastDirectoryName(string path)
 		{
-			// When the path has no backslash, LastIndexOf returns -1 and the whole path is
+			// When the path has no separator, LastIndexOf returns -1 and the whole path is
 			// returned.
-			int index = path.LastIndexOf(@"\");
+			int index = path.LastIndexOf(Path.DirectorySeparatorChar);
 			return path.Substring(index+1, path.Length-index-1);
 		}
 		/// <summary>
